@@ -52,7 +52,7 @@ public partial class PaymentGateway_RequestAtomPG : FT.BasePageUI
             mdd.Value = Convert.ToString(Request.QueryString["mdd"]);
             signature.Value = Convert.ToString(Request.QueryString["signature"]);
             ru.Value = Convert.ToString(Request.QueryString["ru"]);
-            strATOMURL = Convert.ToString(Request.QueryString["atomurl" ]);
+            strATOMURL = Convert.ToString(Request.QueryString["atomurl"]);
 
             //Set the TLS Security Protocol for Secure Communication
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
