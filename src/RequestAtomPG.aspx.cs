@@ -3,7 +3,7 @@ using System;
 
 using FT;
 
-public partial class PaymentGateway_RequestAtomPG : FT.BasePageUI
+public partial class PaymentGateway_RequestAtomPG : BasePageUI
 {
 
     // Atom Inputs
